@@ -1,0 +1,77 @@
+// Stand-in for Mastercam's managed API (the CAD host, which cannot be had here):
+// only the members this add-in calls. The part lives in memory; events go to standard output.
+using System;
+using System.Collections.Generic;
+using Mastercam.Database;
+using Mastercam.IO.Types;
+
+namespace Mastercam.IO.Types
+{
+    public enum MessageSeverityType
+    {
+        Message
+    }
+}
+
+namespace Mastercam.IO
+{
+    public static class EventManager
+    {
+        public static void LogEvent(MessageSeverityType severity, string source, string message)
+        {
+            Console.WriteLine(severity + ": " + source + message);
+        }
+    }
+}
+
+namespace Mastercam.Database
+{
+    public class Geometry
+    {
+        private static readonly List<Geometry> part = new List<Geometry>();
+        private static int lastEntityId = 0;
+        private int entityId = 0;
+
+        internal static List<Geometry> Part
+        {
+            get { return part; }
+        }
+
+        public int GetEntityID()
+        {
+            return entityId;
+        }
+
+        public bool Commit()
+        {
+            lock (part)
+            {
+                if (entityId == 0)
+                {
+                    entityId = ++lastEntityId;
+                    part.Add(this);
+                }
+            }
+            return true;
+        }
+    }
+
+    public class SolidGeometry : Geometry
+    {
+        public string Name { get; set; }
+    }
+}
+
+namespace Mastercam.Support
+{
+    public static class SearchManager
+    {
+        public static SolidGeometry[] GetSolidGeometry()
+        {
+            lock (Geometry.Part)
+            {
+                return Geometry.Part.FindAll(g => g is SolidGeometry).ConvertAll(g => (SolidGeometry)g).ToArray();
+            }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System.IO;
+using System.Reflection;
+using WebApi;
+using Xunit;
+
+public class SystemDetailsTests
+{
+    private static readonly FieldInfo[] Fields = typeof(SystemDetails).GetFields(BindingFlags.Public | BindingFlags.Instance);
+
+    private static SystemDetails Filled()
+    {
+        var details = new SystemDetails();
+        foreach (FieldInfo field in Fields)
+        {
+            field.SetValue(details, field.Name + " value");
+        }
+        return details;
+    }
+
+    private static void AssertFilled(SystemDetails details)
+    {
+        foreach (FieldInfo field in Fields)
+        {
+            Assert.Equal(field.Name + " value", field.GetValue(details));
+        }
+    }
+
+    [Fact]
+    public void ParseFromStringReadsWhatAppendToStringWrites()
+    {
+        var parsed = new SystemDetails();
+        parsed.ParseFromString(Filled().AppendToString());
+        AssertFilled(parsed);
+    }
+
+    [Fact]
+    public void DecryptAllRestoresWhatEncryptAllChanged()
+    {
+        var details = Filled();
+        details.EncryptAll();
+        foreach (FieldInfo field in Fields)
+        {
+            Assert.NotEqual(field.Name + " value", field.GetValue(details));
+        }
+        details.DecryptAll();
+        AssertFilled(details);
+    }
+
+    [Fact]
+    public void LoadFromBinaryFileReadsTheFieldsInFileOrder()
+    {
+        string[] order = { "Organization", "RegisteredUserEmail", "UserName", "MachineName", "DeviceId", "TotalPhysicalMemory",
+            "FreePhysicalMemory", "CPUId", "GPUInfo", "LastBootUpTime", "WindowsDirectory", "SystemArchitecture", "SystemDirectory",
+            "Locale", "MotherboardSerialNumber", "OSVersionAndName", "ProcessorId", "Date", "LicenseNumber", "AssemblyName",
+            "AssemblyVersion", "UpdateAvailable" };
+        string path = Path.GetTempFileName();
+        using (var writer = new BinaryWriter(File.Create(path)))
+        {
+            foreach (string name in order)
+            {
+                writer.Write(name + " value");
+            }
+        }
+
+        AssertFilled(SystemDetails.LoadFromBinaryFile(path));
+        File.Delete(path);
+    }
+}
