@@ -36,7 +36,8 @@ internal partial class UIManager
                     }
                     appWindow = (IntPtr**)0;
 
-                    System.Threading.Tasks.Task.Factory.StartNew(() => ShowForm());
+                    var task = System.Threading.Tasks.Task.Factory.StartNew(() => ShowForm());
+                    System.Threading.SpinWait.SpinUntil(() => task.IsCompleted || (form != null && form.IsHandleCreated));
                 }
             }
         }
