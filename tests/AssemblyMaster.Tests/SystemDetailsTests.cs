@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using WebApi;
@@ -64,5 +66,25 @@ public class SystemDetailsTests
 
         AssertFilled(SystemDetails.LoadFromBinaryFile(path));
         File.Delete(path);
+    }
+
+    [Fact]
+    public void InitSystemDetailsGathersThisMachine()
+    {
+        var details = new SystemDetails();
+        details.InitSystemDetails("AM-1234");
+
+        Assert.Equal(Environment.MachineName, details.MachineName);
+        Assert.Equal(Environment.UserName, details.UserName);
+        Assert.Equal("AM-1234", details.LicenseNumber);
+        Assert.Matches(@"^[1-9]\d* bytes$", details.TotalPhysicalMemory);
+        Assert.Matches(@"^[1-9]\d* bytes$", details.FreePhysicalMemory);
+        Assert.Matches(@"^[0-9A-F]{16}$", details.CPUId);
+        Assert.Matches(@"^\d{14}\.\d{6}[+-]\d{3}$", details.LastBootUpTime);
+        Assert.Matches(@"^.+ - .+$", details.OSVersionAndName);
+        Assert.Equal("AssemblyMaster", details.AssemblyName);
+        DateTime date = DateTime.ParseExact(details.Date, "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+        Assert.InRange((date - DateTime.Now).TotalDays, 30.9, 31.0);
+        Assert.Contains("Machine Name: " + Environment.MachineName, details.AppendToString());
     }
 }
