@@ -5,6 +5,25 @@ using System.Collections.Generic;
 using Mastercam.Database;
 using Mastercam.IO.Types;
 
+namespace Mastercam.App.Types
+{
+    public enum MCamReturn
+    {
+        NoErrors
+    }
+}
+
+namespace Mastercam.App
+{
+    public abstract class NetHook3App
+    {
+        public virtual Mastercam.App.Types.MCamReturn Run(int param)
+        {
+            return Mastercam.App.Types.MCamReturn.NoErrors;
+        }
+    }
+}
+
 namespace Mastercam.IO.Types
 {
     public enum MessageSeverityType
