@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using Mastercam.Database;
 using Xunit;
@@ -37,18 +36,9 @@ public class AddInTests
         var shaft = new SolidGeometry { Name = "Shaft" };
         block.Commit();
         shaft.Commit();
-        var output = new StringWriter();
-        var console = Console.Out;
-        Console.SetOut(output);
-        try
-        {
-            new AssemblyMaster().Run(0);
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-        Assert.Contains("Solid Id " + block.GetEntityID(), output.ToString());
-        Assert.Contains("Solid Id " + shaft.GetEntityID(), output.ToString());
+        string output = ParaSolidTests.Logged(() => new AssemblyMaster().Run(0));
+
+        Assert.Contains("Solid Id " + block.GetEntityID(), output);
+        Assert.Contains("Solid Id " + shaft.GetEntityID(), output);
     }
 }

@@ -5,7 +5,7 @@ using Xunit;
 
 public class ParaSolidTests
 {
-    private static string Logged(Action report)
+    internal static string Logged(Action report)
     {
         var output = new StringWriter();
         var console = Console.Out;
