@@ -47,14 +47,9 @@ namespace Mastercam.Database
 {
     public class Geometry
     {
-        private static readonly List<Geometry> part = new List<Geometry>();
+        internal static readonly List<Geometry> Part = new List<Geometry>();
         private static int lastEntityId = 0;
         private int entityId = 0;
-
-        internal static List<Geometry> Part
-        {
-            get { return part; }
-        }
 
         public int GetEntityID()
         {
@@ -63,12 +58,12 @@ namespace Mastercam.Database
 
         public bool Commit()
         {
-            lock (part)
+            lock (Part)
             {
                 if (entityId == 0)
                 {
                     entityId = ++lastEntityId;
-                    part.Add(this);
+                    Part.Add(this);
                 }
             }
             return true;

@@ -133,15 +133,13 @@ namespace System.Management
                 case "win32_processor":
                     return new[] { Instance("ProcessorId", ProcessorId(ProcFile("/proc/cpuinfo", ':'))) };
                 case "win32_baseboard":
-                    return ReadFact("/sys/class/dmi/id/board_serial") == null ? NoInstance()
-                        : new[] { Instance("SerialNumber", ReadFact("/sys/class/dmi/id/board_serial")) };
+                    return InstanceIfKnown("SerialNumber", ReadFact("/sys/class/dmi/id/board_serial"));
                 case "win32_videocontroller":
                     return VideoControllers();
                 case "win32_networkadapterconfiguration":
                     return NetworkAdapters();
                 case "win32_computersystemproduct":
-                    return ReadFact("/sys/class/dmi/id/product_uuid") == null ? NoInstance()
-                        : new[] { Instance("UUID", ReadFact("/sys/class/dmi/id/product_uuid").ToUpperInvariant()) };
+                    return InstanceIfKnown("UUID", ReadFact("/sys/class/dmi/id/product_uuid")?.ToUpperInvariant());
                 case "win32_operatingsystem":
                     return new[] { OperatingSystem() };
                 default:
@@ -152,6 +150,12 @@ namespace System.Management
         private static IEnumerable<Dictionary<string, object>> NoInstance()
         {
             return new Dictionary<string, object>[0];
+        }
+
+        // A class whose one identifying fact this machine does not give has no instance here.
+        private static IEnumerable<Dictionary<string, object>> InstanceIfKnown(string property, string value)
+        {
+            return value == null ? NoInstance() : new[] { Instance(property, value) };
         }
 
         private static Dictionary<string, object> Instance(params object[] namesAndValues)
