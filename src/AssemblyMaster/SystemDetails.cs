@@ -193,7 +193,7 @@ namespace WebApi
             var tasks = new List<Task<string>>();
             tasks.Add(Task.Run(SystemInfo.GetOrganization));
             tasks.Add(Task.Run(SystemInfo.GetRegisteredUserEmail));
-            tasks.Add(Task.Run(SystemInfo.IGetUserName));
+            tasks.Add(Task.Run(SystemInfo.GetUserName));
             tasks.Add(Task.Run(SystemInfo.GetMachineName));
             tasks.Add(Task.Run(SystemInfo.GetDeviceId));
             tasks.Add(Task.Run(SystemInfo.GetTotalVisibleMemorySize));
@@ -201,9 +201,9 @@ namespace WebApi
             tasks.Add(Task.Run(SystemInfo.GetCPUId));
             tasks.Add(Task.Run(SystemInfo.GetGPUInfo));
             tasks.Add(Task.Run(SystemInfo.GetLastBootUpTime));
-            tasks.Add(Task.Run(SystemInfo.IGetWindowsDirectory));
+            tasks.Add(Task.Run(SystemInfo.GetWindowsDirectory));
             tasks.Add(Task.Run(SystemInfo.GetSystemArchitecture));
-            tasks.Add(Task.Run(SystemInfo.IGetSystemDirectory));
+            tasks.Add(Task.Run(SystemInfo.GetSystemDirectory));
             tasks.Add(Task.Run(SystemInfo.GetLocale));
             tasks.Add(Task.Run(SystemInfo.GetMotherboardSerialNumber));
             tasks.Add(Task.Run(SystemInfo.GetOSVersionAndName));

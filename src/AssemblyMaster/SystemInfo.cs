@@ -76,7 +76,7 @@ namespace WebApi
             return info;
         }
         
-        public static string IGetUserName()
+        public static string GetUserName()
         {
             return Environment.UserName;
         }
@@ -140,13 +140,13 @@ namespace WebApi
             return osVersionAndName;
         }
 
-        public static string IGetSystemDirectory()
+        public static string GetSystemDirectory()
         {
             // Example: Get the system directory
             return GetWmiPropertyValue("Win32_OperatingSystem", "SystemDirectory");
         }
 
-        public static string IGetWindowsDirectory()
+        public static string GetWindowsDirectory()
         {
             // Example: Get the windows directory
             return GetWmiPropertyValue("Win32_OperatingSystem", "WindowsDirectory");
