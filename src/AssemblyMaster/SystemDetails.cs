@@ -86,104 +86,104 @@ namespace WebApi
 
         public void ParseFromString(string input)
         {
-            string[] array = input.Split(new string[2] { "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
-            for (int i = 0; i < array.Length; i++)
+            string[] lines = input.Split(new string[2] { "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < lines.Length; i++)
             {
-                string[] array2 = array[i].Split(new string[1] { ": " }, 2, StringSplitOptions.RemoveEmptyEntries);
-                if (array2.Length != 2)
+                string[] pair = lines[i].Split(new string[1] { ": " }, 2, StringSplitOptions.RemoveEmptyEntries);
+                if (pair.Length != 2)
                 {
                     continue;
                 }
 
-                string text = array2[0];
-                string text2 = array2[1];
-                if (text == "Date")
+                string name = pair[0];
+                string value = pair[1];
+                if (name == "Date")
                 {
-                    Date = text2;
+                    Date = value;
                 }
-                else if (text == "License Number")
+                else if (name == "License Number")
                 {
-                    LicenseNumber = text2;
+                    LicenseNumber = value;
                 }
-                else if (text == "Organization Name")
+                else if (name == "Organization Name")
                 {
-                    Organization = text2;
+                    Organization = value;
                 }
-                else if (text == "Email Name")
+                else if (name == "Email Name")
                 {
-                    RegisteredUserEmail = text2;
+                    RegisteredUserEmail = value;
                 }
-                else if (text == "User Name")
+                else if (name == "User Name")
                 {
-                    UserName = text2;
+                    UserName = value;
                 }
-                else if (text == "Machine Name")
+                else if (name == "Machine Name")
                 {
-                    MachineName = text2;
+                    MachineName = value;
                 }
-                else if (text == "Device Id")
+                else if (name == "Device Id")
                 {
-                    DeviceId = text2;
+                    DeviceId = value;
                 }
-                else if (text == "Total Physical Memory")
+                else if (name == "Total Physical Memory")
                 {
-                    TotalPhysicalMemory = text2;
+                    TotalPhysicalMemory = value;
                 }
-                else if (text == "Free Physical Memory")
+                else if (name == "Free Physical Memory")
                 {
-                    FreePhysicalMemory = text2;
+                    FreePhysicalMemory = value;
                 }
-                else if (text == "CPU ID")
+                else if (name == "CPU ID")
                 {
-                    CPUId = text2;
+                    CPUId = value;
                 }
-                else if (text == "GPU Info")
+                else if (name == "GPU Info")
                 {
-                    GPUInfo = text2;
+                    GPUInfo = value;
                 }
-                else if (text == "Last Boot Up Time")
+                else if (name == "Last Boot Up Time")
                 {
-                    LastBootUpTime = text2;
+                    LastBootUpTime = value;
                 }
-                else if (text == "Windows Directory")
+                else if (name == "Windows Directory")
                 {
-                    WindowsDirectory = text2;
+                    WindowsDirectory = value;
                 }
-                else if (text == "System Architecture")
+                else if (name == "System Architecture")
                 {
-                    SystemArchitecture = text2;
+                    SystemArchitecture = value;
                 }
-                else if (text == "System Directory")
+                else if (name == "System Directory")
                 {
-                    SystemDirectory = text2;
+                    SystemDirectory = value;
                 }
-                else if (text == "Locale")
+                else if (name == "Locale")
                 {
-                    Locale = text2;
+                    Locale = value;
                 }
-                else if (text == "Motherboard Serial Number")
+                else if (name == "Motherboard Serial Number")
                 {
-                    MotherboardSerialNumber = text2;
+                    MotherboardSerialNumber = value;
                 }
-                else if (text == "OS & Version Name")
+                else if (name == "OS & Version Name")
                 {
-                    OSVersionAndName = text2;
+                    OSVersionAndName = value;
                 }
-                else if (text == "Processor ID")
+                else if (name == "Processor ID")
                 {
-                    ProcessorId = text2;
+                    ProcessorId = value;
                 }
-                else if (text == "Assembly Name")
+                else if (name == "Assembly Name")
                 {
-                    AssemblyName = text2;
+                    AssemblyName = value;
                 }
-                else if (text == "Assembly Version")
+                else if (name == "Assembly Version")
                 {
-                    AssemblyVersion = text2;
+                    AssemblyVersion = value;
                 }
-                else if (text == "Update Available")
+                else if (name == "Update Available")
                 {
-                    UpdateAvailable = text2;
+                    UpdateAvailable = value;
                 }
             }
         }
