@@ -13,8 +13,8 @@ internal partial class UIManager
     static Form form = null;
     static ProgressBar progressBar = null;
     static Label progressLabel = null;
-    static ProgressBar progressBar2 = null;
-    static Label progressLabel2 = null;
+    static ProgressBar secondaryProgressBar = null;
+    static Label secondaryProgressLabel = null;
     public static bool isCreated = false;
     public static Panel viewport = null;
 
@@ -157,7 +157,7 @@ internal partial class UIManager
 
             form.Controls.Add(viewport);
             
-            progressBar2 = new ProgressBar
+            secondaryProgressBar = new ProgressBar
             {
                 Dock = DockStyle.Bottom,
                 Style = ProgressBarStyle.Continuous,
@@ -165,9 +165,9 @@ internal partial class UIManager
                 Maximum = 100,
             };
 
-            form.Controls.Add(progressBar2);
+            form.Controls.Add(secondaryProgressBar);
 
-            progressLabel2 = new Label
+            secondaryProgressLabel = new Label
             {
                 Dock = DockStyle.Bottom,
                 TextAlign = ContentAlignment.MiddleCenter,
@@ -175,7 +175,7 @@ internal partial class UIManager
                 ForeColor = Color.FromArgb(255, 255, 255, 255)
             };
 
-            form.Controls.Add(progressLabel2);
+            form.Controls.Add(secondaryProgressLabel);
 
             // Progress bar
             progressBar = new ProgressBar
@@ -228,9 +228,9 @@ internal partial class UIManager
         try
         {
             // Set the progress value and display the message
-            progressBar2.Value = value;
-            progressBar2.ForeColor = color;
-            progressLabel2.Text = message;
+            secondaryProgressBar.Value = value;
+            secondaryProgressBar.ForeColor = color;
+            secondaryProgressLabel.Text = message;
         }
         catch (Exception ex)
         {

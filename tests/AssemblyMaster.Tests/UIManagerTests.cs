@@ -25,8 +25,8 @@ public class UIManagerTests
         Assert.Same(form, Field<Form>("form"));
         Assert.Equal(70, Field<ProgressBar>("progressBar").Value);
         Assert.Equal("Solid Gear", Field<Label>("progressLabel").Text);
-        Assert.Equal(25, Field<ProgressBar>("progressBar2").Value);
-        Assert.Equal("Face 4 of 16", Field<Label>("progressLabel2").Text);
+        Assert.Equal(25, Field<ProgressBar>("secondaryProgressBar").Value);
+        Assert.Equal("Face 4 of 16", Field<Label>("secondaryProgressLabel").Text);
 
         form.Invoke(new Action(form.Close));
         Assert.True(SpinWait.SpinUntil(() => Field<Form>("form") == null, 5000));
