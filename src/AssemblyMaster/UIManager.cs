@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 
 internal partial class UIManager
 {
-    public static unsafe void* app = (void*)0;
-    public static unsafe IntPtr** appWindow = (IntPtr**)0;
+    public static unsafe void* app = null;
+    public static unsafe IntPtr** appWindow = null;
     public static Icon icon = null;
     public static bool error = false;
 
@@ -30,11 +30,11 @@ internal partial class UIManager
                 {
                     form = null;
 
-                    if (appWindow != (IntPtr**)0)
+                    if (appWindow != null)
                     {
                         Marshal.FreeHGlobal((IntPtr)appWindow);
                     }
-                    appWindow = (IntPtr**)0;
+                    appWindow = null;
 
                     var task = System.Threading.Tasks.Task.Factory.StartNew(() => ShowForm());
                     System.Threading.SpinWait.SpinUntil(() => task.IsCompleted || (form != null && form.IsHandleCreated));
