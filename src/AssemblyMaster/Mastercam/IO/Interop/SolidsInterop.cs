@@ -79,10 +79,10 @@ namespace Mastercam.IO.Interop
         //No need to check if parasolidface is valid, should be checked by caller.
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public static bool IsSolidFacePlanar(IParaSolidFace faceId )
+        public static bool IsSolidFacePlanar(IParaSolidFace face)
         {
            
-            if (NativeMethods.ps_is_face(faceId.GetId()) && NativeMethods.ps_is_face_planar(faceId.GetId()))
+            if (NativeMethods.ps_is_face(face.GetId()) && NativeMethods.ps_is_face_planar(face.GetId()))
             {
                 return true;
             }
@@ -97,7 +97,7 @@ namespace Mastercam.IO.Interop
             Mastercam.Database.SolidGeometry[] solidGeometry = Mastercam.Support.SearchManager.GetSolidGeometry();
             for (index = 0; index <= solidGeometry.Length - 1; index++)
             {
-                if (((Mastercam.Database.Geometry)(solidGeometry[index])).GetEntityID() == SolidEntId)
+                if (solidGeometry[index].GetEntityID() == SolidEntId)
                 {
                     return solidGeometry[index].Name;
                 }
@@ -115,7 +115,7 @@ namespace Mastercam.IO.Interop
             Mastercam.Database.SolidGeometry selectedSolidGeometry = null;
             for (index = 0; index <= solidGeometry.Length - 1; index++)
             {
-                if (((Mastercam.Database.Geometry)(solidGeometry[index])).GetEntityID() == SolidEntId)
+                if (solidGeometry[index].GetEntityID() == SolidEntId)
                 {
                     selectedSolidGeometry = solidGeometry[index];
                     break;
