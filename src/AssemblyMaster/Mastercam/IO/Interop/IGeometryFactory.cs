@@ -10,8 +10,7 @@ namespace Mastercam.IO.Interop
         public static double MaxZOnSolid = 0;
         public static int CreateNciGeometry([MarshalAs(UnmanagedType.U1)] bool onlySelected)
         {
-            int ciCount = 0;
-            return ciCount;
+            return 0;
         }
 
         public static void ExportStlIFF([MarshalAs(UnmanagedType.LPWStr)] string filename)
