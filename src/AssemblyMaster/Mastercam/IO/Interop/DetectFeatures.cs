@@ -94,19 +94,19 @@ namespace Mastercam.IO.Interop
         public static bool IsMultipleNormalsUp(List<double[]> normals)
         {
             int normalsCount = 0;
-            double averageZValues = 0;
+            double totalZValues = 0;
 
             normalsCount = 0;
             foreach (double[] item in normals)
             {
-                averageZValues = item[2] + averageZValues;
+                totalZValues = item[2] + totalZValues;
                 normalsCount = normalsCount + 1;
             }
 
             if ((normalsCount == 0))
                 return false;
 
-            return (((averageZValues) / normalsCount) > 0.1);
+            return (((totalZValues) / normalsCount) > 0.1);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -114,24 +114,24 @@ namespace Mastercam.IO.Interop
         {
             if (normals.Count > 1)
             {
-                double standardDeviation = 0;
-                double averageZValue = 0;
+                double squaredDeviations = 0;
+                double totalZValues = 0;
 
                 foreach (double[] item in normals)
                 {
-                    averageZValue = item[2] + averageZValue;
+                    totalZValues = item[2] + totalZValues;
                 }
 
-                double averageZValues = averageZValue / normals.Count;
+                double averageZValues = totalZValues / normals.Count;
 
-                double z1;
+                double zDeviation;
 
                 foreach (double[] item in normals)
                 {
-                    z1 = item[2] - averageZValues;
-                    standardDeviation = z1 * z1 + standardDeviation;
+                    zDeviation = item[2] - averageZValues;
+                    squaredDeviations = zDeviation * zDeviation + squaredDeviations;
                 }
-                return (((standardDeviation) / normals.Count) < 0.1);
+                return (((squaredDeviations) / normals.Count) < 0.1);
             }
             return true;
         }
@@ -155,28 +155,28 @@ namespace Mastercam.IO.Interop
         public static bool IsMultipleNormalsDown(List<double[]> normals)
         {
             int normalsCount = 0;
-            double averageZValues = 0;
+            double totalZValues = 0;
             normalsCount = 0;
             foreach (double[] item in normals)
             {
-                averageZValues = item[2] + averageZValues;
+                totalZValues = item[2] + totalZValues;
                 normalsCount = normalsCount + 1;
             }
 
             if ((normalsCount == 0))
                 return false;
 
-            return (((averageZValues) / normalsCount) < -0.1);
+            return (((totalZValues) / normalsCount) < -0.1);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool IsMixedNormals(List<double[]> normals)
         {
-            int normalDowntCount = 0;
+            int normalDownCount = 0;
             int normalUpCount = 0;
             double z;
 
-            normalDowntCount = 0;
+            normalDownCount = 0;
             normalUpCount = 0;
 
             foreach (double[] item in normals)
@@ -189,10 +189,10 @@ namespace Mastercam.IO.Interop
                 }
                 else if ((z < 0))
                 {
-                    normalDowntCount = normalDowntCount + 1;
+                    normalDownCount = normalDownCount + 1;
                 }
             }
-            return (normalUpCount > 0 && normalDowntCount > 0);
+            return (normalUpCount > 0 && normalDownCount > 0);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
