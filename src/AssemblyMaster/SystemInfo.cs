@@ -46,14 +46,12 @@ namespace WebApi
 
         public static string GetAssemblyName()
         {
-            System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
-            return assembly.GetName().Name;
+            return System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
         }
 
         public static string GetAssemblyVersion()
         {
-            System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
-            return assembly.GetName().Version.ToString();
+            return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
         }
 
         public static string GetNetworkAdapterInfo()
@@ -68,8 +66,7 @@ namespace WebApi
                 info += "MAC Address: " + macAddress;
                 if (ipAddresses != null)
                 {
-                    string ipAddressesStr = string.Join(", ", ipAddresses);
-                    info += ", IP Address(es): " + ipAddressesStr;
+                    info += ", IP Address(es): " + string.Join(", ", ipAddresses);
                 }
                 info += Environment.NewLine;
             }
@@ -135,9 +132,7 @@ namespace WebApi
             string osName = GetWmiPropertyValue("Win32_OperatingSystem", "Caption");
 
             // Combine the OS name and version
-            string osVersionAndName = osName + " - " + version;
-
-            return osVersionAndName;
+            return osName + " - " + version;
         }
 
         public static string GetSystemDirectory()
@@ -195,8 +190,7 @@ namespace WebApi
             }
             catch (Exception ex)
             {
-                string errorMessage = ex.Message;
-                Console.WriteLine("Error retrieving Processor ID: " + errorMessage);
+                Console.WriteLine("Error retrieving Processor ID: " + ex.Message);
             }
             return string.Empty;
         }
