@@ -200,6 +200,7 @@ internal partial class UIManager
             
             form.Icon = icon;
 
+            form.Load += Form_Load;
             form.Show();
 
             Color backcolor = Color.FromArgb(255, 255, 255, 255);
@@ -207,7 +208,6 @@ internal partial class UIManager
 
             SetWindowColors(Color.FromArgb(255, 25, 25, 25), barcolor, backcolor);
 
-            form.Load += Form_Load;
             form.Closed += Form_Close;
             form.FormClosed += Form_FormClosed;
 

@@ -16,6 +16,7 @@ public class UIManagerTests
     public void StatusWindowOpensOnceShowsProgressAndNotesTheUserClosingIt()
     {
         UIManager.Init();
+        Assert.True(SpinWait.SpinUntil(() => UIManager.isCreated, 5000));
         Form form = Field<Form>("form");
         UIManager.UpdateProgress(10, "Solid Block", Color.Green);
         UIManager.UpdateProgress(40, "Solid Shaft", Color.Green);
