@@ -67,13 +67,23 @@ internal partial class UIManager
     {
         try
         {
-            if (form.InvokeRequired)
+            if (form != null && !form.IsDisposed)
             {
-                form.Invoke((Action<int, string, Color>)SetProgressAndMessageSecondary, new object[] { value, message, color });
+                if (form.InvokeRequired)
+                {
+                    form.Invoke((Action<int, string, Color>)SetProgressAndMessageSecondary, new object[] { value, message, color });
+                }
+                else
+                {
+                    SetProgressAndMessageSecondary(value, message, color);
+                }
             }
             else
             {
-                SetProgressAndMessageSecondary(value, message, color);
+                if (!isCreated)
+                {
+                    CreateForm();
+                }
             }
         }
         catch (Exception ex)

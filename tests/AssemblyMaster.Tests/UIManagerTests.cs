@@ -32,5 +32,8 @@ public class UIManagerTests
         form.Invoke(new Action(form.Close));
         Assert.True(SpinWait.SpinUntil(() => Field<Form>("form") == null, 5000));
         Assert.True(UIManager.error);
+
+        UIManager.UpdateSecondaryProgress(50, "Face 8 of 16", Color.Green);
+        Assert.NotNull(Field<Form>("form"));
     }
 }
