@@ -37,7 +37,7 @@ namespace WebApi
             foreach (ManagementObject mo in moc)
             {
                 string gpuName = mo["Name"].ToString();
-                string driverVersion = mo["DriverVersion"].ToString();
+                string driverVersion = mo["DriverVersion"] == null ? "Not Available" : mo["DriverVersion"].ToString();
                 return "GPU Name: " + gpuName + ", Driver Version: " + driverVersion;
             }
             return string.Empty;
