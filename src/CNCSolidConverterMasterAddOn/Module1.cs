@@ -3308,8 +3308,8 @@ internal static partial class Module1
 		if (chains != null && chains.Length != 0)
 		{
 			Mastercam.Database.ChainManager.SortChains(chains, Mastercam.Database.ChainManager.SortType.Relative, Mastercam.Database.ChainManager.SortOrder.Descending);
-			chains[0].OffsetChain2D(Mastercam.Database.Types.OffsetSideType.Left, 0.0, Mastercam.Database.Types.OffsetRollCornerType.Round, 0.0, false, 0.01, true);
-			if (chains.Length != 0)
+			Mastercam.Database.Chain[] offsetChains = chains[0].OffsetChain2D(Mastercam.Database.Types.OffsetSideType.Left, 0.0, Mastercam.Database.Types.OffsetRollCornerType.Round, 0.0, false, 0.01, true);
+			if (offsetChains != null && offsetChains.Length != 0)
 			{
 				Mastercam.Database.CurveGeometry[] geometryInChain = Mastercam.Database.ChainManager.GetGeometryInChain(chains[0]);
 				for (int i = 0; i < geometryInChain.Length; i++)
@@ -3348,8 +3348,8 @@ internal static partial class Module1
 		if (chains != null && chains.Length != 0)
 		{
 			Mastercam.Database.ChainManager.SortChains(chains, Mastercam.Database.ChainManager.SortType.Relative, Mastercam.Database.ChainManager.SortOrder.Descending);
-			chains[0].OffsetChain2D(Mastercam.Database.Types.OffsetSideType.Left, offsetAmount, Mastercam.Database.Types.OffsetRollCornerType.Round, 0.0, false, 0.025, true);
-			if (chains.Length != 0)
+			Mastercam.Database.Chain[] offsetChains = chains[0].OffsetChain2D(Mastercam.Database.Types.OffsetSideType.Left, offsetAmount, Mastercam.Database.Types.OffsetRollCornerType.Round, 0.0, false, 0.025, true);
+			if (offsetChains != null && offsetChains.Length != 0)
 			{
 				Mastercam.Database.ChainManager.GetGeometryInChain(chains[0]);
 				return;
